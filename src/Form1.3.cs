@@ -227,8 +227,8 @@ namespace EnemyRandoV1
             string k2 = j.ToString();
 
             // Writes into the folder of the loaded ROM.
-            int s = fileName.LastIndexOf("\\");
-            File.WriteAllBytes(fileName.Substring(0, s) + "\\DKC Rando v1.52c " + (radioButton_dynamic.Checked ? "ULTIMATE " : "Static ") + (checkBoxchaos.Checked == true ? "Chaos": "") + (checkBox_randomizeBosses.Checked== true &&  radioButton_dynamic.Checked == false ? "with dynamic bosses " : "")
+            int s = fileName.LastIndexOf(Path.DirectorySeparatorChar);
+            File.WriteAllBytes(fileName.Substring(0, s) + Path.DirectorySeparatorChar + "DKC Rando v1.52c " + (radioButton_dynamic.Checked ? "ULTIMATE " : "Static ") + (checkBoxchaos.Checked == true ? "Chaos": "") + (checkBox_randomizeBosses.Checked== true &&  radioButton_dynamic.Checked == false ? "with dynamic bosses " : "")
                        + DateTime.Now.ToString("M_d_yyyy") + " " + k2 + ".smc", data);
             // The form closes after one run, so lists filled during the run are never reused.
             Application.Exit();
@@ -343,8 +343,9 @@ namespace EnemyRandoV1
         {
             OpenFileDialog ofd = new OpenFileDialog();
             ofd.Title = "Select a proper DKC ROM";
-            // The buffer is replaced before the dialog opens, so cancelling leaves an empty image
-            // while fileName keeps its old value.
+            // Each file is checked in a new buffer; a cancelled or refused load puts the loaded
+            // image back.
+            byte[] loaded = data;
             data = new byte[0x400000];
             // Reopens the dialog after each rejected file until a ROM passes the checksum or the
             // user cancels.
@@ -364,10 +365,11 @@ namespace EnemyRandoV1
                 {
                     fileName = ofd.FileName;
                     displayRando();
-                    break;
+                    return;
                 }
                 MessageBox.Show("Invalid file");
             }
+            data = loaded;
         }
 
         private void displayRando()
@@ -407,8 +409,8 @@ namespace EnemyRandoV1
             AddLabelName(land, 16, "Bees",              bees,        140, 309);
             AddLabelName(land, 17, "Gnawty Wheels",     wheelGnawty, 270, 309);
             //this if for water
-            AddLabelName(water, 18, "Blue croc",        blueCroc,   10, 15);
-            AddLabelName(water, 19, "Purple croc" ,      pCroc,      140, 15);
+            AddLabelName(water, 18, "Blue Croc",        blueCroc,   10, 15);
+            AddLabelName(water, 19, "Purple Croc" ,      pCroc,      140, 15);
             AddLabelName(water, 20, "Squidge",          squidge,    270, 15);
             AddLabelName(water, 21, "Chomps",           chomps,     10, 80);
             AddLabelName(water, 22, "Chomps Jr",        chompsJr,   140, 80);
@@ -517,8 +519,8 @@ namespace EnemyRandoV1
 
         /// <summary>
         /// Walks a stage's entity list of 8-byte records until one whose first word is 0: ID at +6,
-        /// X at +2, Y at +4. The master argument is always replaced: Vulture uses LUTFor3_1, every
-        /// other stage masterLUT.
+        /// X at +2, Y at +4. Vulture always uses LUTFor3_1 as master; every other stage keeps the
+        /// master that its caller passes.
         /// </summary>
         public void ScanEntityList(int address, int[] master, List<int> list, Stage stage, int[] scripts, int[] animalLUT, List<int>landBuddies, List<int> waterBuddies)
         {
@@ -526,8 +528,6 @@ namespace EnemyRandoV1
             {
                 master = LUTFor3_1;
             }
-            else
-                master = masterLUT;
             while (Read16(address) != 0)
             {
                 for (int i = 0; i < master.Length; i++)
@@ -641,8 +641,8 @@ namespace EnemyRandoV1
         }
 
         /// <summary>
-        /// Only the low byte of the ID is replaced. There is no break, so the new value is checked
-        /// against the rest of master and can be rerolled again.
+        /// Only the low byte of the ID is replaced, once: the scan stops at the first match, so the
+        /// new value is not checked against the rest of master.
         /// </summary>
         public void ScanEntityList(int address, List<int> replacement, int[] master)
         {
@@ -653,6 +653,7 @@ namespace EnemyRandoV1
                     if (Read16(address + 0x6) == master[i])
                     {
                         data[address + 0x6] = (byte)replacement[rng.Next(0, replacement.Count)];
+                        break;
                     }
                 }
 

@@ -32,7 +32,6 @@ namespace EnemyRandoV1 {
           YELLOW_VALUES,
           bossOnly_addresses,
           bossOnly_values;
-        private List < List < byte >> stageAsBytes_starts, stageAsBytes_endings;
         public static Stage
           Reptile,
           Bouncey,
@@ -68,13 +67,11 @@ namespace EnemyRandoV1 {
           Winky,
           Clam,
           Bonus;
-        private EnemyObject[] AllEnemies;
         public static List < int > songCodes;
 
         public static Random rng;
         public static byte[] data;
         string fileName;
-        List < int > MCClist;
         public static Stage[] arrayOfStages;
         public static int[]
           kritter,
@@ -102,22 +99,12 @@ namespace EnemyRandoV1 {
           bitesize,
           clambo,
           bees;
-        private int[] scripts;
 
-        private int[] beta;
-        private List < int > animalBuddiesLand, animalBuddiesWater;
         public static int[] masterLUT;
-        private int[]
-          buddyLUT,
-          mccLUT;
-        private List < int > musicPointers24Bit;
         public static int[] stageObjectMaps;
         public static int[] LUTFor3_1;
-        private List < int > landList;
 
-        private int[] fallingKillableEnemies;
         private ushort cball_x;
-        private IContainer components=null;
         private Button button1;
         private Panel land;
         private TrackBar trackBar7;
