@@ -200,7 +200,7 @@ namespace EnemyRandoV1
             #endregion
 
             #region Rare Distortion
-            if (checkBox_RareDistortion.Checked == true)
+            if (checkBox_RareDistortion.Checked == true && radioButton_dynamic.Checked == true)
             {
                 Write16(0x35A17D, 0x1080);
                 for (int k = 0; k < addressesDistortion.Count; k++)
