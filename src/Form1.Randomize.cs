@@ -162,15 +162,15 @@ namespace EnemyRandoV1
             // is ticked.
             if (checkBox_animalBuddies.Checked == true && radioButton_static.Checked==true)
             {
-                foreach (Stage stageName in arrayOfStages)
+                foreach (Stage stage in arrayOfStages)
                 {
-                    if (stageName.typeOfStageIsWater == false)
+                    if (stage.typeOfStageIsWater == false)
                     {
-                        ScanEntityList(stageName.stageOffset, animalBuddiesLand, buddyLUT);
+                        ScanEntityList(stage.stageOffset, animalBuddiesLand, buddyLUT);
                     }
                     else
                     {
-                        ScanEntityList(stageName.stageOffset, animalBuddiesWater, buddyLUT);
+                        ScanEntityList(stage.stageOffset, animalBuddiesWater, buddyLUT);
                     }
                 }
             }
@@ -244,97 +244,97 @@ namespace EnemyRandoV1
         /// its entities from that list. "None" excludes only an enemy whose label text is exactly
         /// "None".
         /// </summary>
-        public void AddToROM(Stage stageName)
+        public void AddToROM(Stage stage)
         {
 
-            switch (stageName.stageName)
+            switch (stage.stageName)
             {
                 case "Millstone":
-                    StepThroughEnemyArray(stageName, "None");
+                    StepThroughEnemyArray(stage, "None");
                     break;
                 case "Tempest":
-                    StepThroughEnemyArray(stageName, "None");
+                    StepThroughEnemyArray(stage, "None");
                     break;
                 case "Perils":
-                    StepThroughEnemyArray(stageName, "Clambo", "Gnawty Wheels");
+                    StepThroughEnemyArray(stage, "Clambo", "Gnawty Wheels");
                     break;
                 case "Antics":
-                    StepThroughEnemyArray(stageName, "Clambo", "Gnawty Wheels", "Mini-Drum");
+                    StepThroughEnemyArray(stage, "Clambo", "Gnawty Wheels", "Mini-Drum");
                     break;
 
                 case "BCC":
-                    StepThroughEnemyArray(stageName, "Manky", "Gnawty Wheels");
+                    StepThroughEnemyArray(stage, "Manky", "Gnawty Wheels");
                     break;
                 case "ODA":
-                    StepThroughEnemyArray(stageName, "Manky", "Gnawty Wheels");
+                    StepThroughEnemyArray(stage, "Manky", "Gnawty Wheels");
                     break;
 
                 case "Slipslide":
-                    StepThroughEnemyArray(stageName, "Blue Croc", "Gnawty Wheels", "Purple Croc");
+                    StepThroughEnemyArray(stage, "Blue Croc", "Gnawty Wheels", "Purple Croc");
                     break;
                
                 default:
-                    StepThroughEnemyArray(stageName, "Gnawty Wheels");
+                    StepThroughEnemyArray(stage, "Gnawty Wheels");
                     break;
             }
 
 
-            ScanEntityList(stageName.stageOffset, masterLUT, stageName.objectsInThisStage, stageName, scripts, buddyLUT,animalBuddiesLand, animalBuddiesWater);
+            ScanEntityList(stage.stageOffset, masterLUT, stage.objectsInThisStage, stage, scripts, buddyLUT,animalBuddiesLand, animalBuddiesWater);
         }
 
         /// <summary>
         /// Adds the weights to the stage list and then writes one pick to address. An empty list
         /// throws.
         /// </summary>
-        public void EnemyRestrictions(Stage stageName, int address, string disclude1)
+        public void EnemyRestrictions(Stage stage, int address, string disclude1)
         {
             foreach (EnemyObject enemy in AllEnemies)
             {
                 if (enemy.identity.Text == disclude1)
                     continue;
-                enemy.AddObjectToList(stageName.objectsInThisStage, rng);
+                enemy.AddObjectToList(stage.objectsInThisStage, rng);
             }
-            Write16(address, stageName.objectsInThisStage[rng.Next(0, stageName.objectsInThisStage.Count)]);
+            Write16(address, stage.objectsInThisStage[rng.Next(0, stage.objectsInThisStage.Count)]);
         }
 
-        public void EnemyRestrictions(Stage stageName, int address, string disclude1, string disclude2)
+        public void EnemyRestrictions(Stage stage, int address, string disclude1, string disclude2)
         {
             foreach (EnemyObject enemy in AllEnemies)
             {
                 if (enemy.identity.Text == disclude1 || enemy.identity.Text == disclude2)
                     continue;
-                enemy.AddObjectToList(stageName.objectsInThisStage, rng);
+                enemy.AddObjectToList(stage.objectsInThisStage, rng);
             }
-            Write16(address, stageName.objectsInThisStage[rng.Next(0, stageName.objectsInThisStage.Count)]);
+            Write16(address, stage.objectsInThisStage[rng.Next(0, stage.objectsInThisStage.Count)]);
         }
 
-        public void StepThroughEnemyArray(Stage stageName, string disclude)
+        public void StepThroughEnemyArray(Stage stage, string disclude)
         {
             foreach (EnemyObject enemy in AllEnemies)
             {
                 if (enemy.identity.Text == disclude)
                     continue;
-                enemy.AddObjectToList(stageName.objectsInThisStage, rng);
+                enemy.AddObjectToList(stage.objectsInThisStage, rng);
 
             }
         }
-        public void StepThroughEnemyArray(Stage stageName, string disclude1, string disclude2)
+        public void StepThroughEnemyArray(Stage stage, string disclude1, string disclude2)
         {
             foreach (EnemyObject enemy in AllEnemies)
             {
                 if (enemy.identity.Text == disclude1 || enemy.identity.Text == disclude2)
                     continue;
-                enemy.AddObjectToList(stageName.objectsInThisStage, rng);
+                enemy.AddObjectToList(stage.objectsInThisStage, rng);
             }
         }
 
-        public void StepThroughEnemyArray(Stage stageName, string disclude1, string disclude2, string disclude3)
+        public void StepThroughEnemyArray(Stage stage, string disclude1, string disclude2, string disclude3)
         {
             foreach (EnemyObject enemy in AllEnemies)
             {
                 if (enemy.identity.Text == disclude1 || enemy.identity.Text == disclude2 || enemy.identity.Text == disclude3)
                     continue;
-                enemy.AddObjectToList(stageName.objectsInThisStage, rng);
+                enemy.AddObjectToList(stage.objectsInThisStage, rng);
             }
         }
 
