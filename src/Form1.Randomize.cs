@@ -223,13 +223,12 @@ namespace EnemyRandoV1
 
             MessageBox.Show("Randomized!");
             //here is the part that outputs a uniquely named rom
-            int j = rng.Next(0, 1000);
-            string k2 = j.ToString();
+            string uniqueNumber = rng.Next(0, 1000).ToString();
 
             // Writes into the folder of the loaded ROM.
-            int s = fileName.LastIndexOf(Path.DirectorySeparatorChar);
-            File.WriteAllBytes(fileName.Substring(0, s) + Path.DirectorySeparatorChar + "DKC Rando v1.52c " + (radioButton_dynamic.Checked ? "ULTIMATE " : "Static ") + (checkBoxchaos.Checked == true ? "Chaos": "") + (checkBox_randomizeBosses.Checked== true &&  radioButton_dynamic.Checked == false ? "with dynamic bosses " : "")
-                       + DateTime.Now.ToString("M_d_yyyy") + " " + k2 + ".smc", data);
+            int lastSeparator = fileName.LastIndexOf(Path.DirectorySeparatorChar);
+            File.WriteAllBytes(fileName.Substring(0, lastSeparator) + Path.DirectorySeparatorChar + "DKC Rando v1.52c " + (radioButton_dynamic.Checked ? "ULTIMATE " : "Static ") + (checkBoxchaos.Checked == true ? "Chaos": "") + (checkBox_randomizeBosses.Checked== true &&  radioButton_dynamic.Checked == false ? "with dynamic bosses " : "")
+                       + DateTime.Now.ToString("M_d_yyyy") + " " + uniqueNumber + ".smc", data);
             // The form closes after one run, so lists filled during the run are never reused.
             Application.Exit();
             #endregion
@@ -351,16 +350,16 @@ namespace EnemyRandoV1
             // user cancels.
             while (ofd.ShowDialog() == DialogResult.OK)
             {
-                byte[] data2 = File.ReadAllBytes(ofd.FileName);
+                byte[] fileData = File.ReadAllBytes(ofd.FileName);
                 // Only a file of exactly 0x400200 bytes is treated as having a 0x200-byte header.
                 // Any other file of at least 0x400000 bytes uses its first 0x400000 bytes.
-                int headerSize = (data2.Length == 0x400200) ? 0x200 : 0;
-                if (data2.Length < headerSize + 0x400000)
+                int headerSize = (fileData.Length == 0x400200) ? 0x200 : 0;
+                if (fileData.Length < headerSize + 0x400000)
                 {
                     MessageBox.Show("Invalid file");
                     continue;
                 }
-                Array.Copy(data2, headerSize, data, 0, 0x400000);
+                Array.Copy(fileData, headerSize, data, 0, 0x400000);
                 if (getCheckSum() == 0x1539EF80)
                 {
                     fileName = ofd.FileName;
@@ -583,8 +582,7 @@ namespace EnemyRandoV1
         public void changeEntity(int address, List<int> list)
         {
             Write16(address, 0x01);
-            int position = rng.Next(0, list.Count);
-            int newEnemy = list[position];
+            int newEnemy = list[rng.Next(0, list.Count)];
             foreach (int enemyID in wheelGnawty)
             {
                 if (newEnemy == enemyID)
@@ -625,8 +623,7 @@ namespace EnemyRandoV1
         public int returnX()
         {
             // Range is -160 to 223 inclusive; the upper bound of rng.Next is exclusive.
-            int x = rng.Next(-160, 224);
-            return x;
+            return rng.Next(-160, 224);
         }
 
         /// <summary>
